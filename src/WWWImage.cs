@@ -25,7 +25,7 @@ public class WWWImage : MonoBehaviour {
             RawImage image = GetComponent<RawImage>();
             // White color keeps the downloaded texture untinted.
             image.color = Color.white;
-            image.GetComponent<RawImage>().texture = www.texture;
+            image.texture = www.texture;
         }
     }
 
